@@ -1,0 +1,7 @@
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(ToolbarDefinition))]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sharepoint/")]
+public class CamlViewRoot : CamlViewElement {
+}
