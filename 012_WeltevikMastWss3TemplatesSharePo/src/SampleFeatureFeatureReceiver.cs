@@ -1,9 +1,6 @@
 using System;
 using Weltevik.Mast.DotNet2.Templates.OperationalManagement.Monitoring;
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Administration;
-using Microsoft.SharePoint.Security;
-using Microsoft.SharePoint.Utilities;
 using Microsoft.SharePoint.Workflow;
 
 namespace Weltevik.Mast.Wss3.Templates.SharePoint.Features.SampleFeature.FeatureReceiver

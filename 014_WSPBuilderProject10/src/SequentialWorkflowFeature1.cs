@@ -8,7 +8,6 @@ using System.Workflow.Runtime.Hosting;
 using Microsoft.SharePoint;
 using Microsoft.SharePoint.Workflow;
 using Microsoft.SharePoint.WorkflowActions;
-using Microsoft.SharePoint.Utilities;
 using System.Workflow.Activities.Common;
 
 namespace WSPBuilderProject10
