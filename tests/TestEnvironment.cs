@@ -48,6 +48,19 @@ namespace DeveloperTools.Tests
             get { string log = Path.Combine(Folder, "trace.log"); return File.Exists(log) ? File.ReadAllText(log) : ""; }
         }
 
+        /// <summary>
+        /// Writes a farm file into a new folder and points SPFARM at it, for this process and the
+        /// programs it starts.
+        /// </summary>
+        public static string NewFarm(string farmXml)
+        {
+            string folder = Path.Combine(Root, Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "farm.xml"), farmXml);
+            Environment.SetEnvironmentVariable("SPFARM", folder);
+            return folder;
+        }
+
         public static void RemoveConfiguration()
         {
             Registry.LocalMachine.DeleteSubKeyTree(Key, false);
