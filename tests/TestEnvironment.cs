@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Microsoft.Win32;
 using Xunit;
 
@@ -87,6 +88,19 @@ namespace DeveloperTools.Tests
                 process.WaitForExit();
                 return process.ExitCode;
             }
+        }
+
+        /// <summary>
+        /// The HTML that WebHost, of the tests' own build configuration, answers for the page and
+        /// the posted values, over the farm that SPFARM names.
+        /// </summary>
+        public static string Page(string page, params string[] values)
+        {
+            string configuration = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar)).Parent.Name;
+            string webHost = Path.Combine(Repository, "examples", "WebHost", "bin", configuration, "net48", "WebHost.exe");
+            string html;
+            Assert.Equal(0, Run(webHost, Root, out html, new[] { page }.Concat(values).ToArray()));
+            return html;
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace SPWebsDataSource
     /// Page data source that turns SPWeb objects into rows of text columns; the select options come
     /// from SelectParameters.
     /// </summary>
+    [ParseChildren(true)]
     public class SPWebsDataSource : DataSourceControl
     {
         [PersistenceMode(PersistenceMode.InnerProperty)]
@@ -110,7 +111,7 @@ namespace SPWebsDataSource
                 }
             }
 
-            return dataView.AsDataView();
+            return dataView.DefaultView;
         }
 
         private void AddAllPropertiesToDataTable(SPWeb web, DataTable dataTable)

@@ -1,11 +1,16 @@
 // Stand-in for SharePoint's web part pages: its web part class, the resource path of a web
 // part's assembly and the storage attribute.
 using System;
+using System.Web.UI.WebControls;
 
 namespace Microsoft.SharePoint.WebPartPages
 {
     public class WebPart : System.Web.UI.WebControls.WebParts.WebPart
     {
+        /// <summary>
+        /// Mono's web part does not implement the direction that a panel renders.
+        /// </summary>
+        public override ContentDirection Direction { get; set; }
     }
 
     public static class SPWebPartManager
