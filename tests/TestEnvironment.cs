@@ -72,7 +72,7 @@ namespace DeveloperTools.Tests
         /// </summary>
         public static int Run(string exe, string workingFolder, out string output, params string[] args)
         {
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe) + "\" " + string.Join(" ", args))
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe) + "\" " + string.Join(" ", args.Select(arg => "\"" + arg + "\"")))
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,

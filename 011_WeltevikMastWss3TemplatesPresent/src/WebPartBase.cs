@@ -11,7 +11,7 @@ using System.IO;
 
 namespace Weltevik.Mast.Wss3.Templates.Presentation.WebPartUI
 {
-  public abstract class WebPartBase : WebPart
+  public abstract class WebPartBase : System.Web.UI.WebControls.WebParts.WebPart
   {
 
     private string _publishedExceptionsAsText = "";

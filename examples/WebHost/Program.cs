@@ -81,15 +81,38 @@ namespace WebHost
     }
 
     /// <summary>
-    /// A GET, or a POST of a url-encoded form.
+    /// A GET, or a POST of a url-encoded form, of a page that may lie in a folder of the site
+    /// (Mono's SimpleWorkerRequest takes what follows a page's first slash as path info).
     /// </summary>
     internal class Request : SimpleWorkerRequest
     {
+        private readonly string _page;
         private readonly byte[] _form;
 
         public Request(string page, string query, string form, TextWriter output) : base(page, query, output)
         {
+            _page = page;
             _form = form == null ? null : Encoding.UTF8.GetBytes(form);
+        }
+
+        public override string GetUriPath()
+        {
+            return "/" + _page;
+        }
+
+        public override string GetFilePath()
+        {
+            return "/" + _page;
+        }
+
+        public override string GetPathInfo()
+        {
+            return "";
+        }
+
+        public override string GetFilePathTranslated()
+        {
+            return Path.Combine(HttpRuntime.AppDomainAppPath, _page);
         }
 
         public ManualResetEvent Done { get; } = new ManualResetEvent(false);

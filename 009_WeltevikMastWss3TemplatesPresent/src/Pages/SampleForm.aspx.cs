@@ -25,7 +25,7 @@ namespace Weltevik.Mast.Wss3.Templates.Presentation.WebAppUI.Pages
             this.Controls.Add(new LiteralControl("User Control from WebControlLibrary through direct load: "));
             // Added in Page_Init so the loaded control joins the tree before view state and
             // postback data are processed; added later it would miss them.
-            this.Controls.Add(UserControlLoader.LoadControl(LibraryUserControl.PlaceholderUserControl, this));
+            this.Controls.Add(UserControlLoader.LoadControl(LibraryUserControl.SampleUserControl, this));
         }
 
         /// <summary>
