@@ -47,7 +47,7 @@ namespace Microsoft.SharePoint.WebControls
                 {
                     if (index == 0 || _groupValues[index] != _groupValues[index - 1])
                     {
-                        var heading = new TableRow();
+                        var heading = new GridViewRow(-1, -1, DataControlRowType.Separator, DataControlRowState.Normal);
                         heading.Cells.Add(new TableCell { ColumnSpan = Columns.Count, Text = HttpUtility.HtmlEncode(GroupFieldDisplayName + ": " + _groupValues[index]) });
                         table.Rows.AddAt(table.Rows.GetRowIndex(Rows[index]), heading);
                     }

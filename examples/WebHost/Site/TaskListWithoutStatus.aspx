@@ -1,0 +1,6 @@
+<%@ Page Language="C#" %>
+<%@ Register TagPrefix="tl" Namespace="Tasklist" Assembly="Tasklist" %>
+<html><body><form runat="server">
+<tl:TaskListWebPart ID="Tasks" runat="server" _tasklist="Taken"
+  _columns="<Root><Columns><Column Name='Klant' DisplayName='Customer'/><Column Name='Dossier'/></Columns></Root>" />
+</form></body></html>
