@@ -257,8 +257,7 @@ namespace Microsoft.SharePoint
         public SPFile Add(string urlOfFile, byte[] file, bool overwrite)
         {
             string path = _folderPath + "/" + urlOfFile;
-            XElement item = _list.Element.Elements("item").FirstOrDefault(element =>
-                string.Equals((string)element.Attribute("FileRef"), path, StringComparison.OrdinalIgnoreCase));
+            XElement item = SharePointFarm.Document(_list.Element.Elements("item"), path);
             if (item != null && !overwrite)
             {
                 throw new SPException(string.Format("A file named {0} already exists.", path));

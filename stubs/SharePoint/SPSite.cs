@@ -169,8 +169,7 @@ namespace Microsoft.SharePoint
         public SPFile GetFile(string strUrl)
         {
             string path = SharePointFarm.PathOf(strUrl, ServerRelativeUrl);
-            XElement item = Site.Element.Descendants("item").FirstOrDefault(element =>
-                string.Equals((string)element.Attribute("FileRef"), path, StringComparison.OrdinalIgnoreCase));
+            XElement item = SharePointFarm.Document(Site.Element.Descendants("item"), path);
             return new SPFile(item == null ? null : new SPListItem(item));
         }
 

@@ -54,6 +54,14 @@ namespace Microsoft.SharePoint
             return webs.Where(web => IsPrefix(Url(web), path)).OrderByDescending(web => Url(web).Length).FirstOrDefault();
         }
 
+        /// <summary>
+        /// The document item among the items that names the server-relative URL, or null.
+        /// </summary>
+        public static XElement Document(IEnumerable<XElement> items, string path)
+        {
+            return items.FirstOrDefault(item => string.Equals((string)item.Attribute("FileRef"), path, StringComparison.OrdinalIgnoreCase));
+        }
+
         public static string Url(XElement web)
         {
             return (string)web.Attribute("url");
