@@ -74,6 +74,7 @@ namespace DeveloperTools.Tests
                 Assert.Equal(new[] { "Finance|http://other/finance", "Deep|http://other/finance/deep" }, Titles("WebURL", "http://other/finance"));
                 Assert.Equal(new[] { "Finance|http://intranet/finance", "HR|http://intranet/hr" }, Titles("WebId", "rootweb", "IncludeRootWeb", "false"));
                 Assert.Equal(new[] { "Root|http://intranet" }, Titles("WebId", "rootweb", "Recurse", "false"));
+                Assert.Equal(new[] { "Root|http://intranet", "Finance|http://intranet/finance", "HR|http://intranet/hr" }, Titles("WebId", "rootweb", "IncludeRootWeb", null, "Recurse", null));
                 Assert.Throws<FormatException>(() => Titles("WebId", "finance"));
             }
             finally

@@ -93,15 +93,16 @@ namespace SPWebsDataSource
                 web = SPContext.Current.Web;
             }
 
-            // A missing IncludeRootWeb parameter means the chosen web itself is listed.
-            if (paramIncludeRootWeb == null || paramIncludeRootWeb.DefaultValue.Equals("true", StringComparison.CurrentCultureIgnoreCase))
+            // A missing IncludeRootWeb parameter, or one without a default value, means the chosen
+            // web itself is listed.
+            if (paramIncludeRootWeb == null || paramIncludeRootWeb.DefaultValue == null || paramIncludeRootWeb.DefaultValue.Equals("true", StringComparison.CurrentCultureIgnoreCase))
             {
                 AddAllPropertiesToDataTable(web, dataView);
             }
 
             // Only the direct child webs the current user can see are added, not deeper levels. A
-            // missing Recurse parameter means they are included.
-            if (paramRecurse == null || paramRecurse.DefaultValue.Equals("true", StringComparison.CurrentCultureIgnoreCase))
+            // missing Recurse parameter, or one without a default value, means they are included.
+            if (paramRecurse == null || paramRecurse.DefaultValue == null || paramRecurse.DefaultValue.Equals("true", StringComparison.CurrentCultureIgnoreCase))
             {
                 SPWebCollection webCol = web.GetSubwebsForCurrentUser();
 
