@@ -17,6 +17,7 @@ namespace DeveloperTools.Tests
       <item ID='4' Title='Claimed by me' ContentType='Taak' AssignedTo='1;#Jan' TaskGroup='7;#Team A' Status='In Uitvoering' WorkflowLink='http://intranet/Docs/b.docx, B'/>
       <item ID='5' Title='Of Piet' ContentType='Taak' AssignedTo='2;#Piet' Status='Niet gestart' WorkflowLink='http://intranet/Docs/a.docx, A'/>
       <item ID='6' Title='Of Team C' ContentType='Taak' AssignedTo='9;#Team C' TaskGroup='9;#Team C' Status='Niet gestart' WorkflowLink='http://intranet/Docs/a.docx, A'/>
+      <item ID='8' Title='Manual' ContentType='Taak' AssignedTo='1;#Jan' Status='Niet gestart'/>
       <item ID='7' Title='Done' ContentType='Taak' AssignedTo='1;#Jan' Status='Voltooid' WorkflowLink='http://intranet/Docs/a.docx, A'/>
     </list>
     <list id='66666666-6666-6666-6666-666666666666' title='Docs' url='Docs'>
@@ -29,7 +30,7 @@ namespace DeveloperTools.Tests
         private static string Row(int id, string icon, string title, string claimedBy, string status, string document)
         {
             return string.Format("<td><img src=\"/_layouts/images/{0}.GIF\" /></td><td><a href=\"/Lists/Taken/EditForm.aspx?List=55555555-5555-5555-5555-555555555555&amp;id={1}&amp;source=http://127.0.0.1/TaskList.aspx\">{2}</a></td><td>{3}</td><td>{4}</td><td>{5}</td>",
-                icon, id, title, claimedBy, status, document == "a" ? "ACME</td><td>D-1" : "Globex</td><td>D-2");
+                icon, id, title, claimedBy, status, document == "a" ? "ACME</td><td>D-1" : document == "b" ? "Globex</td><td>D-2" : "&nbsp;</td><td>&nbsp;");
         }
 
         [Fact]
@@ -45,7 +46,8 @@ namespace DeveloperTools.Tests
             Assert.Contains(Row(3, "MTGICON", "Claimed by Piet", "Piet", "Niet gestart", "a"), html);
             Assert.Contains("Assigned to: Team A</td>", html);
             Assert.Contains(Row(2, "MTGICON", "Open for A", "&nbsp;", "In Uitvoering", "b"), html);
-            Assert.Equal(4, Regex.Matches(html, "EditForm.aspx").Count);
+            Assert.Contains(Row(8, "PERUSR", "Manual", "&nbsp;", "Niet gestart", ""), html);
+            Assert.Equal(5, Regex.Matches(html, "EditForm.aspx").Count);
         }
 
         [Fact]

@@ -65,7 +65,7 @@ namespace Tasklist
 
         }
         private bool _showstatusproperty = false;
-        [DefaultValue(true)]
+        [DefaultValue(false)]
         [Browsable(false)]
         [Personalizable(PersonalizationScope.Shared)]
         [WebPartStorage(Storage.Shared)]
@@ -86,6 +86,7 @@ namespace Tasklist
             }
         }
         private bool _error = false;
+        private List<IDisposable> _opened = new List<IDisposable>();
 
 
        
@@ -211,15 +212,15 @@ namespace Tasklist
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        // WorkflowLink holds a URL followed by a comma and a description; only the
-                        // part before the first comma is used. A value without a comma makes
-                        // Substring throw, and this is not caught by the inner try.
-                        SPFile myfile =  GetSPFile(dr["WorkflowLink"].ToString().Substring(0, dr["WorkflowLink"].ToString().IndexOf(',')));
                         try
                         {
-                            // A missing field or a null value is swallowed so that one document
-                            // without the column leaves the cell empty instead of failing the
-                            // whole list. The "string;#" prefix is removed from the text.
+                            // WorkflowLink holds a URL followed by a comma and a description; only the
+                            // part before the first comma is used.
+                            SPFile myfile =  GetSPFile(dr["WorkflowLink"].ToString().Substring(0, dr["WorkflowLink"].ToString().IndexOf(',')));
+                            // A link without a comma, a missing field or a null value is swallowed so
+                            // that one task without the document or column leaves the cell empty
+                            // instead of failing the whole list. The "string;#" prefix is removed
+                            // from the text.
                             dr[c.ToString()] = myfile.Item[c.ToString()].ToString().Replace("string;#", "");
                         }
                         catch
@@ -316,16 +317,21 @@ namespace Tasklist
 
         protected SPFile GetSPFile(string url)
         {
-            // The SPSite and SPWeb are disposed when the method returns, so the SPFile that is
-            // returned is read after its web has been disposed.
-            using (SPSite site = new SPSite(url))
-            {
-                using (SPWeb web = site.OpenWeb())
-                {
-                    SPFile myfile = web.GetFile(url);
-                    return myfile;
-                }
-            }
+            // The SPSite and SPWeb stay open while the returned SPFile is read; they are disposed
+            // with the web part.
+            SPSite site = new SPSite(url);
+            _opened.Add(site);
+            SPWeb web = site.OpenWeb();
+            _opened.Add(web);
+            SPFile myfile = web.GetFile(url);
+            return myfile;
+        }
+
+        public override void Dispose()
+        {
+            foreach (IDisposable opened in _opened)
+                opened.Dispose();
+            base.Dispose();
         }
 
         
