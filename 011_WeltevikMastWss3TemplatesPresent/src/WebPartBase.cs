@@ -134,7 +134,7 @@ namespace Weltevik.Mast.Wss3.Templates.Presentation.WebPartUI
         }
         else
         {
-          output.WriteLine(@"<div style=""text-decoration:none; font-weight:bold; color:red;"">The request has failed.</div>Contact your administrator to solve the problem, or try again.</div>");
+          output.WriteLine(@"<div><div style=""text-decoration:none; font-weight:bold; color:red;"">The request has failed.</div>Contact your administrator to solve the problem, or try again.</div>");
           output.WriteLine(@"<div style =""visibility:hidden"">{0}</div>", encodedExceptionsText);
         }
       }
