@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 using Microsoft.Win32;
@@ -44,6 +45,7 @@ namespace Weltevik.Mast.DotNet2.Templates.OperationalManagement.ExceptionManagem
 				if (registry != null)
 				{
 					filename = (String)registry.GetValue("ConfigurationFile");
+					registry.Close();
 				}
 
 				// A missing key, a missing value and an empty value all end here, and nothing is
@@ -89,8 +91,8 @@ namespace Weltevik.Mast.DotNet2.Templates.OperationalManagement.ExceptionManagem
 			bool rethrow = GetExceptionPublisher().HandleException(ex);
 			if (rethrow == true)
 			{
-				// Rethrowing with "throw ex" resets the exception's stack trace to this method.
-				throw ex;
+				// Rethrown through ExceptionDispatchInfo so the exception keeps its original stack trace.
+				ExceptionDispatchInfo.Capture(ex).Throw();
 			}
 			return ex.Message;
 		}

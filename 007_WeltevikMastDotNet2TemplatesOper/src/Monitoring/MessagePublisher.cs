@@ -45,6 +45,7 @@ namespace Weltevik.Mast.DotNet2.Templates.OperationalManagement.Monitoring
 				if (registry != null)
 				{
 					filename = (String)registry.GetValue("ConfigurationFile");
+					registry.Close();
 				}
 
 				// Throws whenever the path cannot be read, so PublishMessage throws as well
