@@ -272,18 +272,35 @@ namespace Microsoft.SharePoint
             Directory.CreateDirectory(Path.GetDirectoryName(filePath));
             File.WriteAllBytes(filePath, file);
             SharePointFarm.Save(_list.ParentWeb.Site.Farm);
-            return new SPFile(new SPListItem(item));
+            return new SPFile(_list.ParentWeb, new SPListItem(item));
         }
     }
 
     public class SPFile
     {
-        internal SPFile(SPListItem item)
+        private readonly SPWeb _web;
+        private readonly SPListItem _item;
+
+        internal SPFile(SPWeb web, SPListItem item)
         {
-            Item = item;
+            _web = web;
+            _item = item;
         }
 
-        public SPListItem Item { get; private set; }
+        /// <summary>
+        /// The document item, read through the file's web, so it can't be read once that web is disposed.
+        /// </summary>
+        public SPListItem Item
+        {
+            get
+            {
+                if (_web.Disposed)
+                {
+                    throw new InvalidOperationException("The file's web has been disposed.");
+                }
+                return _item;
+            }
+        }
     }
 
     public class SPContentTypeCollection

@@ -170,7 +170,7 @@ namespace Microsoft.SharePoint
         {
             string path = SharePointFarm.PathOf(strUrl, ServerRelativeUrl);
             XElement item = SharePointFarm.Document(Site.Element.Descendants("item"), path);
-            return new SPFile(item == null ? null : new SPListItem(item));
+            return new SPFile(this, item == null ? null : new SPListItem(item));
         }
 
         public void Update()
@@ -180,8 +180,11 @@ namespace Microsoft.SharePoint
             SharePointFarm.Save(Site.Farm);
         }
 
+        internal bool Disposed { get; private set; }
+
         public void Dispose()
         {
+            Disposed = true;
         }
     }
 
