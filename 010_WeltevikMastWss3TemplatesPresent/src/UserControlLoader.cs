@@ -24,8 +24,7 @@ namespace Weltevik.Mast.Wss3.Templates.Presentation.WebControlLibrary
             // "../WebControlLibrary/UserControls/SampleUserControl.ascx". The path is relative, so
             // it resolves from the loader's own location. An undefined numeric key turns into
             // digits and names a file that does not exist.
-            Control control = loader.LoadControl(controlPath);
-            return control;
+            return loader.LoadControl(controlPath);
         }
     }
 }

@@ -170,7 +170,7 @@ namespace Tasklist
                     // under the user's name.
                     if (string.IsNullOrEmpty(dr["TaskGroup"].ToString()))
                     {
-                        dr["Assigned to"] = myuser.Name.ToString();
+                        dr["Assigned to"] = myuser.Name;
                         dr["Icon"] = "/_layouts/images/PERUSR.GIF";
                     }
                     else
@@ -195,7 +195,7 @@ namespace Tasklist
                 string url = tasklist.ParentWeb.ContentTypes[dt.Rows[0]["ContentType"].ToString()].EditFormUrl;
                 // Reading Items[0] throws when the list is empty, and the exception is shown by
                 // HandleException.
-                SPListItem myitem = (SPListItem)tasklist.Items[0];
+                SPListItem myitem = tasklist.Items[0];
 
                 //Get document columns for lookup
                 XDocument doc = XDocument.Load(new StringReader(this._columns));
@@ -205,7 +205,7 @@ namespace Tasklist
                 {
                     // Each lookup column is added as a string column, so document values are shown
                     // as text.
-                    dt.Columns.Add(c.ToString());
+                    dt.Columns.Add(c);
                 }
 
                 foreach (string c in columns)
@@ -221,7 +221,7 @@ namespace Tasklist
                             // that one task without the document or column leaves the cell empty
                             // instead of failing the whole list. The "string;#" prefix is removed
                             // from the text.
-                            dr[c.ToString()] = myfile.Item[c.ToString()].ToString().Replace("string;#", "");
+                            dr[c] = myfile.Item[c].ToString().Replace("string;#", "");
                         }
                         catch
                         {
@@ -295,13 +295,13 @@ namespace Tasklist
                     {
                         // Falls back to Name when DisplayName is missing, since reading Value from
                         // a missing attribute throws.
-                        mydatafield.HeaderText = column.Attribute("DisplayName").Value.ToString();
+                        mydatafield.HeaderText = column.Attribute("DisplayName").Value;
                     }
                     catch
                     {
-                        mydatafield.HeaderText = column.Attribute("Name").Value.ToString();
+                        mydatafield.HeaderText = column.Attribute("Name").Value;
                     }
-                    mydatafield.DataField = column.Attribute("Name").Value.ToString();
+                    mydatafield.DataField = column.Attribute("Name").Value;
                     mytasklist.Columns.Add(mydatafield);
                 }
                 mytasklist.DataBind();
@@ -323,8 +323,7 @@ namespace Tasklist
             _opened.Add(site);
             SPWeb web = site.OpenWeb();
             _opened.Add(web);
-            SPFile myfile = web.GetFile(url);
-            return myfile;
+            return web.GetFile(url);
         }
 
         public override void Dispose()

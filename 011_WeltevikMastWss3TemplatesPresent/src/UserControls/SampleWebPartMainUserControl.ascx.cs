@@ -46,8 +46,7 @@ namespace Weltevik.Mast.Wss3.Templates.Presentation.WebPartUI.UserControls
         switch (TextBox1.Text)
         {
           case "TestEntity":
-            SampleBusinessEntity sampleBusinessEntity;
-            sampleBusinessEntity = SampleDataAccessLogicComponent.GetAllSamples();
+            SampleBusinessEntity sampleBusinessEntity = SampleDataAccessLogicComponent.GetAllSamples();
             SampleBusinessComponent.UpdateEntities(sampleBusinessEntity, " updated from web part UI.");
             TextBox1.Text += "Updated entities, rows: " + sampleBusinessEntity.SampleTable.Rows.Count + "! ";
             break;
